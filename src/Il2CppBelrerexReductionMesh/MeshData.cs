@@ -146,6 +146,17 @@ namespace Il2CppBelrerexReductionMesh
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MeshData>.NativeClassPtr, 100663370);
         }
 
+        public unsafe MeshData() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MeshData>.NativeClassPtr))
+        {
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public MeshData(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public unsafe int VertexCount
         {
             // The scan attributes record cross-reference ranges in the native binary. They are

@@ -13,6 +13,24 @@ namespace Il2CppBelrerexReductionMesh
     {
         public unsafe partial class LinkInfo : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_sv;
+    
+            private static readonly System.IntPtr NativeFieldInfoPtr_length;
+    
+            private static readonly System.IntPtr NativeFieldInfoPtr_count;
+    
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    
+            static LinkInfo()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppBelrerexReductionMesh.MeshData.LinkInfo>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppBelrerexReductionMesh.MeshData>.NativeClassPtr, "LinkInfo");
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppBelrerexReductionMesh.MeshData.LinkInfo>.NativeClassPtr);
+                Il2CppBelrerexReductionMesh.MeshData.LinkInfo.NativeFieldInfoPtr_sv = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppBelrerexReductionMesh.MeshData.LinkInfo>.NativeClassPtr, "sv");
+                Il2CppBelrerexReductionMesh.MeshData.LinkInfo.NativeFieldInfoPtr_length = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppBelrerexReductionMesh.MeshData.LinkInfo>.NativeClassPtr, "length");
+                Il2CppBelrerexReductionMesh.MeshData.LinkInfo.NativeFieldInfoPtr_count = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppBelrerexReductionMesh.MeshData.LinkInfo>.NativeClassPtr, "count");
+                Il2CppBelrerexReductionMesh.MeshData.LinkInfo.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppBelrerexReductionMesh.MeshData.LinkInfo>.NativeClassPtr, 100663423);
+            }
+    
             /// <summary>
             /// Creates a new native object and then runs the native parameterless constructor on
             /// it, so the managed wrapper and the native instance start out paired.
