@@ -66,6 +66,12 @@ namespace GameAssembly
             InstanceSize = parent?.InstanceSize ?? NativeRuntime.HeaderSize;
         }
 
+        // A nested type: it is found through this class, not by namespace and name.
+        public NativeClass Nest(string name, NativeClass parent)
+        {
+            return Nested[name] = new NativeClass(Image, "", name, parent);
+        }
+
         // An instance field, laid out after the fields before it at its natural alignment.
         public NativeClass Field(string name, int size)
         {
