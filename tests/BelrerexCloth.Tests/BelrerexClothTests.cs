@@ -32,24 +32,29 @@ namespace BelrerexCloth.Tests
             Assert.Equal(1f, sameObject.interval);
         }
 
+        // Start resets time, each Update advances it by the same step, and the move button stops and restarts that.
+        private static void CheckTimeLoop(dynamic behaviour)
+        {
+            behaviour.time = 5f;
+            behaviour.Start();
+            Assert.Equal(0f, (float)behaviour.time);
+            behaviour.Update();
+            float step = behaviour.time;
+            Assert.True(step > 0);
+            behaviour.Update();
+            Assert.Equal(2 * step, (float)behaviour.time, 5);
+            behaviour.OnMoveButton();
+            behaviour.Update();
+            Assert.Equal(2 * step, (float)behaviour.time, 5);
+            behaviour.OnMoveButton();
+            behaviour.Update();
+            Assert.Equal(3 * step, (float)behaviour.time, 5);
+        }
+
         [Fact]
         public void AutoMoveStartResetsTimeUpdateAdvancesItAndTheMoveButtonPausesIt()
         {
-            AutoMove move = new AutoMove();
-            move.time = 5;
-            move.Start();
-            Assert.Equal(0f, move.time);
-            move.Update();
-            float step = move.time;
-            Assert.True(step > 0);
-            move.Update();
-            Assert.Equal(2 * step, move.time, 5);
-            move.OnMoveButton();
-            move.Update();
-            Assert.Equal(2 * step, move.time, 5);
-            move.OnMoveButton();
-            move.Update();
-            Assert.Equal(3 * step, move.time, 5);
+            CheckTimeLoop(new AutoMove());
         }
 
         [Fact]
@@ -68,21 +73,7 @@ namespace BelrerexCloth.Tests
         [Fact]
         public void AutoRotateStartResetsTimeUpdateAdvancesItAndTheMoveButtonPausesIt()
         {
-            AutoRotate rotate = new AutoRotate();
-            rotate.time = 5;
-            rotate.Start();
-            Assert.Equal(0f, rotate.time);
-            rotate.Update();
-            float step = rotate.time;
-            Assert.True(step > 0);
-            rotate.Update();
-            Assert.Equal(2 * step, rotate.time, 5);
-            rotate.OnMoveButton();
-            rotate.Update();
-            Assert.Equal(2 * step, rotate.time, 5);
-            rotate.OnMoveButton();
-            rotate.Update();
-            Assert.Equal(3 * step, rotate.time, 5);
+            CheckTimeLoop(new AutoRotate());
         }
 
         [Fact]
