@@ -36,15 +36,14 @@ public abstract class ObjectUtility : Il2CppSystem.Object
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 137958, XrefRangeEnd = 137968, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static GameObject MakeStrippedCube()
 	{
-		IntPtr exc = default(IntPtr);
 		// Static method, so the instance argument is zero and no argument array is passed.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MakeStrippedCube_Public_Static_GameObject_0, IntPtr.Zero, null, out exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MakeStrippedCube_Public_Static_GameObject_0, IntPtr.Zero, null, out IntPtr exc);
 		// Must run before the result is read: if the native call threw, this rethrows it here and
 		// the returned pointer is not used.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero pointer means no object came back, so null is returned instead of wrapping it; a
 		// non-zero one goes through the object pool.
-		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<GameObject>(intPtr) : null;
+		return (result != IntPtr.Zero) ? Il2CppObjectPool.Get<GameObject>(result) : null;
 	}
 
 	/// <summary>

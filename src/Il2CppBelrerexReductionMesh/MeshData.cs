@@ -148,8 +148,7 @@ namespace Il2CppBelrerexReductionMesh
 
         public unsafe MeshData() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MeshData>.NativeClassPtr))
         {
-            IntPtr exc;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -168,13 +167,10 @@ namespace Il2CppBelrerexReductionMesh
                 // This throws before any native call if the wrapper no longer points at a live
                 // native object, so the invoke never runs with a null instance.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr exc;
-                // The getter takes no arguments, so a null argument array is passed to the runtime
-                // invoke.
-                IntPtr* args = null;
-                // The instance pointer is fetched again here because the check above discards its
-                // result. Both calls fail the same way on a dead object.
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VertexCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                // The getter takes no arguments, so a null argument array is passed. The instance
+                // pointer is fetched again here because the check above discards its result. Both
+                // calls fail the same way on a dead object.
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VertexCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
                 // A native exception is rethrown as a managed one before the result is used. If
                 // the call failed, ret cannot be trusted, so this check must stay before the
                 // unbox.
@@ -193,11 +189,9 @@ namespace Il2CppBelrerexReductionMesh
             {
                 // The same null-instance guard as VertexCount, which must run before the invoke.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr exc;
-                IntPtr* args = null;
                 // The call goes through the native getter, not the field handles, so any logic in
                 // the native property is kept.
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LineCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LineCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The result is a boxed int: unbox it, then dereference. It must come after the
                 // exception check above.
@@ -214,9 +208,7 @@ namespace Il2CppBelrerexReductionMesh
                 // This guards against a wrapper whose native object is gone before calling into
                 // the runtime.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr exc;
-                IntPtr* args = null;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TriangleCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TriangleCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
                 // This must come before the unbox below, because a failed call leaves no valid
                 // boxed result.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -233,9 +225,7 @@ namespace Il2CppBelrerexReductionMesh
                 // This follows the same pattern as the other count getters: a null check, an
                 // invoke with no arguments, an exception check, then an unbox.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr exc;
-                IntPtr* args = null;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TetraCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TetraCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
                 // The exception is raised before the read, so a native failure never turns into a
                 // read of garbage.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -251,9 +241,7 @@ namespace Il2CppBelrerexReductionMesh
             {
                 // This guards the instance pointer before invoking the native MeshCount getter.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr exc;
-                IntPtr* args = null;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MeshCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MeshCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
                 // This check must stay before the unbox on the next line.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return (*(int*)(IL2CPP.il2cpp_object_unbox(ret)));
@@ -273,9 +261,7 @@ namespace Il2CppBelrerexReductionMesh
                 // This throws if the wrapped native object is null or collected, before the
                 // invoke.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr exc;
-                IntPtr* args = null;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WeightPow_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WeightPow_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The result is a boxed single. Reading it through an int pointer would
                 // reinterpret the bits, so the float cast must match the native return type.
