@@ -39,12 +39,10 @@ namespace Il2CppBelrerexReductionMesh
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 4062, RefRangeEnd = 4601, XrefRangeStart = 4062, XrefRangeEnd = 4601, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public LinkInfo() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppBelrerexReductionMesh.MeshData.LinkInfo>.NativeClassPtr))
             {
-                System.IntPtr exc;
-                void** param = null;
                 // The constructor takes no arguments, so a null argument array is passed; any
                 // native exception comes back through exc instead of unwinding through managed
                 // frames.
-                System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppBelrerexReductionMesh.MeshData.LinkInfo.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppBelrerexReductionMesh.MeshData.LinkInfo.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out System.IntPtr exc);
                 // Turns a non-zero exc into a managed exception; without this a failed native
                 // constructor would go unnoticed.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -64,7 +62,7 @@ namespace Il2CppBelrerexReductionMesh
                     // Field offsets are looked up at run time, so the layout is never hard-coded
                     // into this wrapper.
                     System.IntPtr ptr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppBelrerexReductionMesh.MeshData.LinkInfo.NativeFieldInfoPtr_sv));
-                    System.IntPtr tempPtr = (System.IntPtr) Unsafe.Read<System.IntPtr>(ptr.ToPointer());
+                    System.IntPtr tempPtr = Unsafe.Read<System.IntPtr>(ptr.ToPointer());
                     Il2CppBelrerexReductionMesh.MeshData.ShareVertex tempObj;
                     // A zero pointer in the field maps to null rather than to a wrapper around
                     // address zero.
@@ -88,7 +86,7 @@ namespace Il2CppBelrerexReductionMesh
                 get
                 {
                     System.IntPtr ptr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppBelrerexReductionMesh.MeshData.LinkInfo.NativeFieldInfoPtr_length));
-                    return (float) Unsafe.Read<float>(ptr.ToPointer());
+                    return Unsafe.Read<float>(ptr.ToPointer());
                 }
                 set
                 {
@@ -104,7 +102,7 @@ namespace Il2CppBelrerexReductionMesh
                 get
                 {
                     System.IntPtr ptr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppBelrerexReductionMesh.MeshData.LinkInfo.NativeFieldInfoPtr_count));
-                    return (int) Unsafe.Read<int>(ptr.ToPointer());
+                    return Unsafe.Read<int>(ptr.ToPointer());
                 }
                 set
                 {

@@ -44,10 +44,8 @@ namespace Il2CppBelrerexReductionMesh
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 4062, RefRangeEnd = 4601, XrefRangeStart = 4062, XrefRangeEnd = 4601, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public VertexLengthInfo() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppBelrerexReductionMesh.MeshData.VertexLengthInfo>.NativeClassPtr))
             {
-                System.IntPtr exc;
-                void** param = null;
-                // No arguments are passed, so the argument array stays null.
-                System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppBelrerexReductionMesh.MeshData.VertexLengthInfo.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+                // No arguments are passed, so the argument array is null.
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppBelrerexReductionMesh.MeshData.VertexLengthInfo.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out System.IntPtr exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             /// <summary>
@@ -62,7 +60,7 @@ namespace Il2CppBelrerexReductionMesh
                 get
                 {
                     System.IntPtr ptr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppBelrerexReductionMesh.MeshData.VertexLengthInfo.NativeFieldInfoPtr_sv));
-                    System.IntPtr tempPtr = (System.IntPtr) Unsafe.Read<System.IntPtr>(ptr.ToPointer());
+                    System.IntPtr tempPtr = Unsafe.Read<System.IntPtr>(ptr.ToPointer());
                     Il2CppBelrerexReductionMesh.MeshData.ShareVertex tempObj;
                     // A zero stored reference is returned as null, never as a wrapper.
                     if (tempPtr == IntPtr.Zero)
@@ -85,7 +83,7 @@ namespace Il2CppBelrerexReductionMesh
                 get
                 {
                     System.IntPtr ptr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppBelrerexReductionMesh.MeshData.VertexLengthInfo.NativeFieldInfoPtr_length));
-                    return (float) Unsafe.Read<float>(ptr.ToPointer());
+                    return Unsafe.Read<float>(ptr.ToPointer());
                 }
                 set
                 {

@@ -49,9 +49,7 @@ namespace Il2CppBelrerexReductionMesh
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 4062, RefRangeEnd = 4601, XrefRangeStart = 4062, XrefRangeEnd = 4601, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public __c() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppBelrerexReductionMesh.MeshData.__c>.NativeClassPtr))
             {
-                System.IntPtr exc;
-                void** param = null;
-                System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppBelrerexReductionMesh.MeshData.__c.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppBelrerexReductionMesh.MeshData.__c.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out System.IntPtr exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             /// <summary>
@@ -61,18 +59,17 @@ namespace Il2CppBelrerexReductionMesh
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             public int _SearchNearPointList_b__69_0(Il2CppBelrerexReductionMesh.MeshData.VertexLengthInfo a, Il2CppBelrerexReductionMesh.MeshData.VertexLengthInfo b)
             {
-                System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Two native pointers are passed in order a then b; a null entry is passed as
                 // zero.
                 System.IntPtr* ptr = stackalloc System.IntPtr[2];
                 *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(a);
                 ptr[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(b);
-                System.IntPtr exc;
-                System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppBelrerexReductionMesh.MeshData.__c.NativeMethodInfoPtr__SearchNearPointList_b__69_0_Internal_Int32_VertexLengthInfo_VertexLengthInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppBelrerexReductionMesh.MeshData.__c.NativeMethodInfoPtr__SearchNearPointList_b__69_0_Internal_Int32_VertexLengthInfo_VertexLengthInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out System.IntPtr exc);
                 // Raises any native exception before the boxed result is unboxed.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The int result comes back boxed and is unboxed before it is read.
-                return (int) Unsafe.Read<int>((void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret));
+                return Unsafe.Read<int>((void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret));
             }
             public __c(System.IntPtr pointer) : base(pointer)
             {
@@ -85,14 +82,13 @@ namespace Il2CppBelrerexReductionMesh
                     System.IntPtr val;
                     // Static fields are read through the runtime into a local, since they do not
                     // live inside an instance.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Il2CppBelrerexReductionMesh.MeshData.__c.NativeFieldInfoPtr___9, (void*)(&val));
-                    System.IntPtr tempPtr = (System.IntPtr) val;
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Il2CppBelrerexReductionMesh.MeshData.__c.NativeFieldInfoPtr___9, &val);
                     Il2CppBelrerexReductionMesh.MeshData.__c tempObj;
                     // A zero static value is returned as null.
-                    if (tempPtr == IntPtr.Zero)
+                    if (val == IntPtr.Zero)
                         tempObj = null;
                     else
-                        tempObj = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppBelrerexReductionMesh.MeshData.__c>(tempPtr);
+                        tempObj = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppBelrerexReductionMesh.MeshData.__c>(val);
                     return tempObj;
                 }
                 set
@@ -111,14 +107,13 @@ namespace Il2CppBelrerexReductionMesh
                 get
                 {
                     System.IntPtr val;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Il2CppBelrerexReductionMesh.MeshData.__c.NativeFieldInfoPtr___9__69_0, (void*)(&val));
-                    System.IntPtr tempPtr = (System.IntPtr) val;
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Il2CppBelrerexReductionMesh.MeshData.__c.NativeFieldInfoPtr___9__69_0, &val);
                     Il2CppSystem.Comparison<Il2CppBelrerexReductionMesh.MeshData.VertexLengthInfo> tempObj;
                     // A zero cached delegate is returned as null.
-                    if (tempPtr == IntPtr.Zero)
+                    if (val == IntPtr.Zero)
                         tempObj = null;
                     else
-                        tempObj = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Comparison<Il2CppBelrerexReductionMesh.MeshData.VertexLengthInfo>>(tempPtr);
+                        tempObj = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Comparison<Il2CppBelrerexReductionMesh.MeshData.VertexLengthInfo>>(val);
                     return tempObj;
                 }
                 set

@@ -46,9 +46,7 @@ namespace Il2CppBelrerexReductionMesh
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 4062, RefRangeEnd = 4601, XrefRangeStart = 4062, XrefRangeEnd = 4601, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public __c__DisplayClass65_1() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppBelrerexReductionMesh.MeshData.__c__DisplayClass65_1>.NativeClassPtr))
             {
-                System.IntPtr exc;
-                void** param = null;
-                System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppBelrerexReductionMesh.MeshData.__c__DisplayClass65_1.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppBelrerexReductionMesh.MeshData.__c__DisplayClass65_1.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out System.IntPtr exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             /// <summary>
@@ -59,17 +57,16 @@ namespace Il2CppBelrerexReductionMesh
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 115165, XrefRangeEnd = 115170, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public bool _CreateOriginalMeshInfo_b__0(Il2CppBelrerexReductionMesh.MeshData.ShareVertex sv)
             {
-                // Unused here; the call below converts this object again.
-                System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                // Checks this object first; the call below converts it again.
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The argument array holds one native pointer; a null sv is passed as zero.
                 System.IntPtr* ptr = stackalloc System.IntPtr[1];
                 *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(sv);
-                System.IntPtr exc;
-                System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppBelrerexReductionMesh.MeshData.__c__DisplayClass65_1.NativeMethodInfoPtr__CreateOriginalMeshInfo_b__0_Internal_Boolean_ShareVertex_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppBelrerexReductionMesh.MeshData.__c__DisplayClass65_1.NativeMethodInfoPtr__CreateOriginalMeshInfo_b__0_Internal_Boolean_ShareVertex_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out System.IntPtr exc);
                 // Must run before unboxing: after a native exception ret holds no boxed result.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native result comes back boxed, so it is unboxed and read as a bool.
-                return (bool) Unsafe.Read<bool>((void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret));
+                return Unsafe.Read<bool>((void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret));
             }
             /// <summary>
             /// Binds to an existing native instance without constructing it.
@@ -83,7 +80,7 @@ namespace Il2CppBelrerexReductionMesh
                 get
                 {
                     System.IntPtr ptr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppBelrerexReductionMesh.MeshData.__c__DisplayClass65_1.NativeFieldInfoPtr_vt));
-                    System.IntPtr tempPtr = (System.IntPtr) Unsafe.Read<System.IntPtr>(ptr.ToPointer());
+                    System.IntPtr tempPtr = Unsafe.Read<System.IntPtr>(ptr.ToPointer());
                     Il2CppBelrerexReductionMesh.MeshData.Vertex tempObj;
                     // A zero pointer in the field is returned as null.
                     if (tempPtr == IntPtr.Zero)
@@ -105,7 +102,7 @@ namespace Il2CppBelrerexReductionMesh
                 get
                 {
                     System.IntPtr ptr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppBelrerexReductionMesh.MeshData.__c__DisplayClass65_1.NativeFieldInfoPtr_field_Public___c__DisplayClass65_0_0));
-                    System.IntPtr tempPtr = (System.IntPtr) Unsafe.Read<System.IntPtr>(ptr.ToPointer());
+                    System.IntPtr tempPtr = Unsafe.Read<System.IntPtr>(ptr.ToPointer());
                     Il2CppBelrerexReductionMesh.MeshData.__c__DisplayClass65_0 tempObj;
                     // A zero pointer in the outer closure field is returned as null.
                     if (tempPtr == IntPtr.Zero)
