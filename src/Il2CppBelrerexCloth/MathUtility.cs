@@ -76,7 +76,7 @@ namespace Il2CppBelrerexCloth
         private static readonly nint NativeMethodInfoPtr_ClosestPtSegmentSegment_Public_Static_Single_float3_float3_float3_float3_byref_Single_byref_Single_byref_float3_byref_float3_0;
         /// <summary>
         /// This overload takes a BezierParam value type from the native side. The other
-        /// GetBezierValue overload takes four singles and a position instead.
+        /// GetBezierValue overload takes four singles instead.
         /// </summary>
         private static readonly nint NativeMethodInfoPtr_GetBezierValue_Public_Static_Single_BezierParam_Single_0;
         private static readonly nint NativeMethodInfoPtr_GetBezierValue_Public_Static_Single_Single_Single_Single_Single_0;
@@ -108,7 +108,7 @@ namespace Il2CppBelrerexCloth
             NativeMethodInfoPtr_ClampDistance_Public_Static_float3_float3_float3_Single_0    = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MathUtility>.NativeClassPtr, 0x60008B3);
             // The two ClampAngle overloads differ in return type and parameters: one takes vectors
             // and returns a boolean plus a byref result, the other takes quaternions and returns a
-            // quaternion. Their tokens are adjacent but not interchangeable.
+            // quaternion. Their tokens are not interchangeable.
             NativeMethodInfoPtr_ClampAngle_Public_Static_Boolean_float3_float3_Single_byref_float3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MathUtility>.NativeClassPtr, 0x60008B4);
             NativeMethodInfoPtr_FromToRotation_Public_Static_quaternion_float3_float3_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MathUtility>.NativeClassPtr, 0x60008B5);
             NativeMethodInfoPtr_FromToRotation_Public_Static_quaternion_quaternion_quaternion_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MathUtility>.NativeClassPtr, 0x60008B6);

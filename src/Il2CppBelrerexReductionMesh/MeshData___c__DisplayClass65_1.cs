@@ -50,8 +50,8 @@ namespace Il2CppBelrerexReductionMesh
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             /// <summary>
-            /// Calls the native predicate with one argument; the shown code calls it through
-            /// runtime invoke, so the call is only as fast as a reflective invoke.
+            /// Calls the native predicate with one argument; the call goes through
+            /// runtime invoke, so it is only as fast as a reflective invoke.
             /// </summary>
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 115165, XrefRangeEnd = 115170, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
