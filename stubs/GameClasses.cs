@@ -1,4 +1,4 @@
-// Plain stand-in for the game's IL2CPP runtime, part two: the native classes that src/ binds to, with
+// Plain stand-in for the game's IL2CPP runtime, beside NativeRuntime.cs: the native classes that src/ binds to, with
 // plain bodies for the native methods it invokes, and the Unity and mscorlib classes they stand on.
 // Unity's own behaviour (transforms, events, rendering) is not modelled, and a native collection
 // holds only its entry count.
